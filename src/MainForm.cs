@@ -914,6 +914,8 @@ namespace ProActionPCEE {
 			ListViewItem lvi = this.pauseActionsListView.SelectedItems[0];
 			ListViewTools.MoveItemUp(this.pauseActionsListView, lvi);
 			SetFileAsDirty();
+			// Force a re-ordering of the items in anticipation of the next move or save
+			StoreStepParameters();
 		}
 
 		private void movePauseActionDownButton_Click(object sender, EventArgs e) {
