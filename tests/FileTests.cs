@@ -10,15 +10,21 @@ namespace ProActionPCEE.Tests
 	// .PCEE files: saved, read back, opened at the start, closed and merged
 	public class FileTests
 	{
-		// A saved program of two steps with names, flags, comments and every entity type
-		internal static string SaveProgram(string name)
+		// A program of two steps with names, flags, comments and every entity type
+		internal static List<StepEntity> Steps()
 		{
 			StepEntity first = EntityToolsTests.StepOf(EntityToolsTests.AllEntities());
 			first.TrueActionList[0].Comment = "First action";
 			StepEntity second = new StepEntity("Second", false, true);
 			second.ConditionList.Add(new MotionCompareConditionEntity("SCALE2", "MOTION", "Moving"));
+			return new List<StepEntity> { first, second };
+		}
+
+		// The program saved in a new file
+		internal static string SaveProgram(string name)
+		{
 			string file = Path.Combine(Path.GetTempPath(), name + Guid.NewGuid().ToString("N") + ".PCEE");
-			new PCEEFile().SaveFile(file, new List<StepEntity> { first, second });
+			new PCEEFile().SaveFile(file, Steps());
 			return file;
 		}
 
