@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Globalization;
 
@@ -15,8 +16,12 @@ namespace ProAction
 	// Prints a part of a text over as many pages as it takes, with a header and a footer
 	public class PrintTextDocument : PrintDocument
 	{
+		// Text is drawn as outlines of a 10 point font, in hundredths of an inch: Mono places
+		// outlines on a printer's page as it does on a preview, and strings not
+		private const float FontSize = 10.0f * 100.0f / 72.0f;
+
 		private readonly string[] lines;
-		private readonly Font font = new Font(FontFamily.GenericMonospace, 10.0f);
+		private readonly FontFamily family = FontFamily.GenericMonospace;
 		private int nextLine;
 		private int pageNumber;
 
@@ -55,7 +60,7 @@ namespace ProAction
 			pageNumber++;
 
 			Rectangle bounds = e.MarginBounds;
-			float lineHeight = font.GetHeight(e.Graphics);
+			float lineHeight = FontSize * family.GetLineSpacing(FontStyle.Regular) / family.GetEmHeight(FontStyle.Regular);
 			float top = bounds.Top;
 			float bottom = bounds.Bottom;
 
@@ -76,7 +81,7 @@ namespace ProAction
 			float y = top;
 			do
 			{
-				e.Graphics.DrawString(lines[nextLine++], font, Brushes.Black, bounds.Left, y);
+				DrawText(e.Graphics, lines[nextLine++], bounds.Left, y);
 				y += lineHeight;
 			}
 			while (nextLine < lines.Length && y + lineHeight <= bottom);
@@ -110,14 +115,45 @@ namespace ProAction
 			DrawAligned(graphics, right, line, StringAlignment.Far);
 		}
 
-		// Draw a text in a line with an alignment
+		// Draw a text in a line, at its left, its centre or its right
 		private void DrawAligned(Graphics graphics, string text, RectangleF line, StringAlignment alignment)
 		{
-			using (StringFormat format = new StringFormat())
+			float width;
+
+			using (GraphicsPath path = GetTextPath(text, 0.0f, 0.0f))
 			{
-				format.Alignment = alignment;
-				graphics.DrawString(text, font, Brushes.Black, line, format);
+				width = path.GetBounds().Right;
 			}
+
+			float x = line.Left;
+
+			if (alignment == StringAlignment.Center)
+			{
+				x += (line.Width - width) / 2;
+			}
+			else if (alignment == StringAlignment.Far)
+			{
+				x = line.Right - width;
+			}
+
+			DrawText(graphics, text, x, line.Top);
+		}
+
+		// Draw a text with its top left corner at a point
+		private void DrawText(Graphics graphics, string text, float x, float y)
+		{
+			using (GraphicsPath path = GetTextPath(text, x, y))
+			{
+				graphics.FillPath(Brushes.Black, path);
+			}
+		}
+
+		// Get the outlines of a text with its top left corner at a point
+		private GraphicsPath GetTextPath(string text, float x, float y)
+		{
+			GraphicsPath path = new GraphicsPath();
+			path.AddString(text, family, (int)FontStyle.Regular, FontSize, new PointF(x, y), StringFormat.GenericDefault);
+			return path;
 		}
 	}
 }
