@@ -10,9 +10,6 @@ namespace ProActionPCEE {
 	public partial class DownloadloadForm : Form {
 		#region Private Declarations
 
-		// How long the indicator has to answer a line
-		const int AnswerTimeout = 3000;
-
 		string[] lines;
 
 		#endregion Private Declarations
@@ -50,8 +47,7 @@ namespace ProActionPCEE {
 				using (IndicatorConnection connection = IndicatorConnection.Open(SettingsTools.LoadFromFile())) {
 					foreach (string line in lines) {
 						ShowStatus("Downloading " + line);
-						connection.WriteLine(line);
-						string answer = connection.ReadLine(AnswerTimeout);
+						string answer = connection.Ask(line);
 						if (answer == null) {
 							ShowStatus("The indicator didn't answer the line: " + line);
 							return false;

@@ -10,6 +10,9 @@ namespace ProActionPCEE
 	// A connection to the indicator, over a serial port or TCP/IP, that sends and reads lines
 	internal class IndicatorConnection : IDisposable
 	{
+		// How long the indicator has to answer a line
+		private const int AnswerTimeout = 3000;
+
 		private readonly SerialPort serialPort;
 		private readonly TcpClient tcpClient;
 		private readonly Stream stream;
@@ -63,6 +66,13 @@ namespace ProActionPCEE
 			stream.Write(bytes, 0, bytes.Length);
 		}
 
+		// Send a line and wait for its answer; null when none came in time
+		public string Ask(string line)
+		{
+			WriteLine(line);
+			return ReadLine(AnswerTimeout);
+		}
+
 		// Get what has arrived, without waiting
 		public string ReadExisting()
 		{
@@ -87,7 +97,7 @@ namespace ProActionPCEE
 		}
 
 		// Get the next line, without its CR LF; null when none came within the timeout
-		public string ReadLine(int timeoutMilliseconds)
+		private string ReadLine(int timeoutMilliseconds)
 		{
 			DateTime end = DateTime.Now.AddMilliseconds(timeoutMilliseconds);
 

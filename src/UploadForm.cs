@@ -11,9 +11,6 @@ namespace ProActionPCEE {
 	public partial class UploadForm : Form {
 		#region Private Declarations
 
-		// How long the indicator has to answer a question
-		const int AnswerTimeout = 3000;
-
 		List<string> program = new List<string>();
 
 		#endregion Private Declarations
@@ -85,8 +82,7 @@ namespace ProActionPCEE {
 		// Send a question and wait for its answer
 		private string Ask(IndicatorConnection connection, string key) {
 			ShowStatus("Uploading " + key);
-			connection.WriteLine(key);
-			string answer = connection.ReadLine(AnswerTimeout);
+			string answer = connection.Ask(key);
 			if (answer == null)
 				throw new ApplicationException("The indicator didn't answer: " + key);
 			return answer;

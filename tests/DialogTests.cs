@@ -19,7 +19,6 @@ namespace ProActionPCEE.Tests
 		public DialogTests()
 		{
 			Gui.UseOwnSettings();
-			Program.openFileName = "";
 			form = Gui.Shown(new MainForm());
 		}
 

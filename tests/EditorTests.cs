@@ -17,7 +17,6 @@ namespace ProActionPCEE.Tests
 		public EditorTests()
 		{
 			Gui.UseOwnSettings();
-			Program.openFileName = "";
 			form = Gui.Shown(new MainForm());
 			steps = Gui.Get<ListView>(form, "stepListView");
 		}

@@ -56,9 +56,7 @@ namespace ProActionPCEE.Tests
 		{
 			Gui.UseOwnSettings();
 			string file = SaveProgram("Start");
-			Program.openFileName = file;
-			MainForm form = Gui.Shown(new MainForm());
-			Program.openFileName = "";
+			MainForm form = Gui.StartWith(file);
 			Gui.Call(form, "Application_Idle");
 
 			ListView steps = Gui.Get<ListView>(form, "stepListView");
@@ -72,9 +70,7 @@ namespace ProActionPCEE.Tests
 		public void SaveCloseAndOpen()
 		{
 			Gui.UseOwnSettings();
-			Program.openFileName = SaveProgram("Save");
-			MainForm form = Gui.Shown(new MainForm());
-			Program.openFileName = "";
+			MainForm form = Gui.StartWith(SaveProgram("Save"));
 			ListView steps = Gui.Get<ListView>(form, "stepListView");
 			Gui.Get<CheckBox>(form, "pausableCheckBox").Checked = true;
 			((StepEntity)steps.Items[1].Tag).ConditionList[0].Comment = "Changed";
@@ -102,9 +98,7 @@ namespace ProActionPCEE.Tests
 		public void MergeFileAppendsAndRenumbers()
 		{
 			Gui.UseOwnSettings();
-			Program.openFileName = SaveProgram("Merge");
-			MainForm form = Gui.Shown(new MainForm());
-			Program.openFileName = "";
+			MainForm form = Gui.StartWith(SaveProgram("Merge"));
 
 			Gui.Call(form, "MergeFile", SaveProgram("Merged"));
 			ListView steps = Gui.Get<ListView>(form, "stepListView");

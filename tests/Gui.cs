@@ -71,6 +71,15 @@ namespace ProActionPCEE.Tests
 			timer.Start();
 		}
 
+		// Start the main window as the start command does with a file
+		public static MainForm StartWith(string file)
+		{
+			Program.openFileName = file;
+			MainForm form = Shown(new MainForm());
+			Program.openFileName = "";
+			return form;
+		}
+
 		// Show a form and let it load
 		public static T Shown<T>(T form) where T : Form
 		{

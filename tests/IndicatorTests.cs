@@ -19,7 +19,6 @@ namespace ProActionPCEE.Tests
 		public IndicatorTests()
 		{
 			Gui.UseOwnSettings();
-			Program.openFileName = "";
 			string folder = AppDomain.CurrentDomain.BaseDirectory;
 			while (!File.Exists(Path.Combine(folder, "stubs", "indicator.py")))
 			{
@@ -78,9 +77,7 @@ namespace ProActionPCEE.Tests
 		[Fact]
 		public void DownloadThenUploadRebuildsTheSteps()
 		{
-			Program.openFileName = FileTests.SaveProgram("Download");
-			MainForm form = Gui.Shown(new MainForm());
-			Program.openFileName = "";
+			MainForm form = Gui.StartWith(FileTests.SaveProgram("Download"));
 			ListView steps = Gui.Get<ListView>(form, "stepListView");
 			string commands = ListViewTools.GetDownloadFile(steps);
 			string status = null;

@@ -23,9 +23,7 @@ namespace ProActionPCEE.Tests
 		public void PrintTextNumbersTheSteps()
 		{
 			Gui.UseOwnSettings();
-			Program.openFileName = FileTests.SaveProgram("Print");
-			MainForm form = Gui.Shown(new MainForm());
-			Program.openFileName = "";
+			MainForm form = Gui.StartWith(FileTests.SaveProgram("Print"));
 
 			string text = (string)Gui.Call(form, "GeneratePrintDocumentText");
 			PrintTextDocument document = (PrintTextDocument)Gui.Call(form, "CreatePrintTextDocument");
