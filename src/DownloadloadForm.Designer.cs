@@ -27,7 +27,7 @@ namespace ProActionPCEE {
 			this.commandsTextBox.ReadOnly = true;
 			this.commandsTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Both;
 			this.commandsTextBox.Size = new System.Drawing.Size(460, 250);
-			this.commandsTextBox.TabIndex = 0;
+			this.commandsTextBox.TabStop = false;
 			this.commandsTextBox.WordWrap = false;
 			// 
 			// downloadProgressBar
