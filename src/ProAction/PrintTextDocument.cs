@@ -16,8 +16,8 @@ namespace ProAction
 	// Prints a part of a text over as many pages as it takes, with a header and a footer
 	public class PrintTextDocument : PrintDocument
 	{
-		// Text is drawn as outlines of a 10 point font, in hundredths of an inch: Mono places
-		// outlines on a printer's page as it does on a preview, and strings not
+		// The size of the 10 point font in hundredths of an inch. Text is drawn as outlines: Mono
+		// places strings on a printer's page at another scale than on a preview, outlines not
 		private const float FontSize = 10.0f * 100.0f / 72.0f;
 
 		private readonly string[] lines;
