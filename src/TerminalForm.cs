@@ -36,6 +36,7 @@ namespace ProActionPCEE {
 				connection.WriteLine(inputTextBox.Text);
 				outputTextBox.AppendText("> " + inputTextBox.Text + "\r\n");
 				inputTextBox.Clear();
+				inputTextBox.Focus();
 			} catch (Exception ex) {
 				outputTextBox.AppendText(ex.Message + "\r\n");
 			}

@@ -138,11 +138,15 @@ namespace ProActionPCEE.Tests
 			TerminalForm terminal = Gui.Shown(new TerminalForm("127.0.0.1", port));
 			TextBox input = Gui.Get<TextBox>(terminal, "inputTextBox");
 			TextBox output = Gui.Get<TextBox>(terminal, "outputTextBox");
+			Button send = Gui.Get<Button>(terminal, "sendButton");
 
 			foreach (string line in new string[] { "SP.NSTEPS=3", "SP.NSTEPS", "HELLO" })
 			{
+				// Enter leaves the focus on the Send button; the caret must come back to the input
+				send.Focus();
 				input.Text = line;
 				Gui.Call(terminal, "sendButton_Click");
+				Assert.Same(input, terminal.ActiveControl);
 			}
 			for (int i = 0; i < 100 && !output.Text.Contains("??"); i++)
 			{
