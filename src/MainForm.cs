@@ -96,6 +96,11 @@ namespace ProActionPCEE {
 						fileSaveAsToolStripMenuItem.PerformClick();
 					else
 						fileSaveToolStripMenuItem.PerformClick();
+					// A cancelled or failed save leaves the file dirty, and the form stays open.
+					if (fileIsDirty) {
+						e.Cancel = true;
+						return;
+					}
 				}
 			}
 			// Cleared before CloseFile so that nothing run later during shutdown sees the file as
@@ -118,15 +123,17 @@ namespace ProActionPCEE {
 			}
 		}
 
-		private void MergeFile(string fileName) {
+		private bool MergeFile(string fileName) {
 			try {
 				PCEEFile pceeFile = new PCEEFile();
 				List<StepEntity> stepEntityList = pceeFile.ReadFile(fileName);
 				// Appends the merged steps after the existing ones, numbered from 1; the caller
 				// renumbers them afterwards.
 				LoadSteps(stepEntityList);
+				return true;
 			} catch (Exception ex) {
 				MessageBox.Show(this, "File Merge Error:\r\n\r\n" + ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
 			}
 		}
 
@@ -980,8 +987,11 @@ namespace ProActionPCEE {
 						fileSaveAsToolStripMenuItem.PerformClick();
 					else
 						fileSaveToolStripMenuItem.PerformClick();
+					// A cancelled or failed save leaves the file dirty, and the file stays open.
+					if (fileIsDirty)
+						return;
 				}
-				// Cleared whichever way the prompt was answered, so that CloseFile and the idle
+				// Cleared when the changes were saved or dropped, so that CloseFile and the idle
 				// check do not show the closed file as changed.
 				fileIsDirty = false;
 			}
@@ -1011,7 +1021,8 @@ namespace ProActionPCEE {
 				dlg.Title = "Merge ProAction PCEE Configuration";
 				dlg.Filter = "ProAction PCEE Configuration Files (*.PCEE)|*.PCEE|All Files (*.*)|*.*";
 				if (dlg.ShowDialog(this) == DialogResult.OK) {
-					MergeFile(dlg.FileName);
+					if (!MergeFile(dlg.FileName))
+						return;
 					// Required after a merge, since the merged steps were numbered from 1 again.
 					ListViewTools.ReNumberSteps(this.stepListView);
 					SetFileAsDirty();

@@ -171,7 +171,7 @@ namespace ProActionPCEE.Tests
 			Assert.False(Gui.Get<PropertyGrid>(again, "conditionsPropertyGrid").Visible);
 		}
 
-		// Closing a changed program asks to save, and Cancel keeps it open
+		// Closing a changed program asks to save; Cancel, or Yes and then a cancelled Save As, keeps it open
 		[Fact]
 		public void ExitWithChangesAsksToSave()
 		{
@@ -188,6 +188,21 @@ namespace ProActionPCEE.Tests
 			Assert.NotNull(question);
 			Assert.True(form.Visible);
 			Assert.Single(steps.Items);
+
+			foreach (Action close in new Action[] { form.Close, () => Gui.Call(form, "fileCloseToolStripMenuItem_Click") })
+			{
+				Gui.OnForm("MessageBoxForm", delegate (Form box)
+				{
+					Gui.OnForm("DialogForm", delegate (Form saveAs) { saveAs.DialogResult = DialogResult.Cancel; });
+					box.DialogResult = DialogResult.Yes;
+				});
+
+				close();
+
+				Assert.True(form.Visible);
+				Assert.Single(steps.Items);
+				Assert.EndsWith("*", form.Text);
+			}
 		}
 	}
 }
