@@ -1237,7 +1237,7 @@ namespace ProActionPCEE {
 		private void communicationsDownloadPCEConfigurationToolStripMenuItem_Click(object sender, EventArgs e) {
 			// Store off the parameters of the current step
 			StoreStepParameters();
-			using (DownloadloadForm frm = new DownloadloadForm(ListViewTools.GetDownloadFile(this.stepListView))) {
+			using (DownloadForm frm = new DownloadForm(ListViewTools.GetDownloadFile(this.stepListView))) {
 				frm.ShowDialog(this);
 			}
 		}

@@ -81,7 +81,7 @@ namespace ProActionPCEE.Tests
 			ListView steps = Gui.Get<ListView>(form, "stepListView");
 			string commands = ListViewTools.GetDownloadFile(steps);
 			string status = null;
-			Gui.OnForm("DownloadloadForm", delegate (Form dialog)
+			Gui.OnForm("DownloadForm", delegate (Form dialog)
 			{
 				Gui.Call(dialog, "downloadButton_Click");
 				status = Gui.Get<Label>(dialog, "statusLabel").Text;
@@ -102,7 +102,7 @@ namespace ProActionPCEE.Tests
 		[Fact]
 		public void RefusedLineStopsTheDownload()
 		{
-			DownloadloadForm download = Gui.Shown(new DownloadloadForm("SP.NSTEPS=0\r\nHELLO=1\r\nSP.NOBJECTS=0\r\n"));
+			DownloadForm download = Gui.Shown(new DownloadForm("SP.NSTEPS=0\r\nHELLO=1\r\nSP.NOBJECTS=0\r\n"));
 
 			Assert.False(download.Download());
 			Assert.Equal("The indicator refused the line (??): HELLO=1", Gui.Get<Label>(download, "statusLabel").Text);
@@ -116,7 +116,7 @@ namespace ProActionPCEE.Tests
 		{
 			int nothing = FreePort();
 			UsePort(nothing);
-			DownloadloadForm download = Gui.Shown(new DownloadloadForm("SP.NSTEPS=0\r\n"));
+			DownloadForm download = Gui.Shown(new DownloadForm("SP.NSTEPS=0\r\n"));
 			UploadForm upload = Gui.Shown(new UploadForm());
 			TerminalForm terminal = Gui.Shown(new TerminalForm("127.0.0.1", nothing));
 

@@ -1,5 +1,5 @@
 namespace ProActionPCEE {
-	partial class DownloadloadForm {
+	partial class DownloadForm {
 		private System.ComponentModel.IContainer components = null;
 
 		protected override void Dispose(bool disposing) {
@@ -59,7 +59,7 @@ namespace ProActionPCEE {
 			this.closeButton.TabIndex = 2;
 			this.closeButton.Text = "Close";
 			// 
-			// DownloadloadForm
+			// DownloadForm
 			// 
 			this.AcceptButton = this.downloadButton;
 			this.CancelButton = this.closeButton;
@@ -72,7 +72,7 @@ namespace ProActionPCEE {
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
-			this.Name = "DownloadloadForm";
+			this.Name = "DownloadForm";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Download";

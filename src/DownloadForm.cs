@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace ProActionPCEE {
 	// Downloads the step program to the indicator, line by line
-	public partial class DownloadloadForm : Form {
+	public partial class DownloadForm : Form {
 		#region Private Declarations
 
 		string[] lines;
@@ -16,7 +16,7 @@ namespace ProActionPCEE {
 
 		#region Constructors, Destructors
 
-		public DownloadloadForm(string downloadFile) {
+		public DownloadForm(string downloadFile) {
 			InitializeComponent();
 			this.lines = downloadFile.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
 			this.commandsTextBox.Lines = this.lines;
