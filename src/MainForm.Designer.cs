@@ -225,8 +225,8 @@ namespace ProActionPCEE {
 			this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
 			this.printToolStripButton = new System.Windows.Forms.ToolStripButton();
 			this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
-			this.downloadloadToolStripButton = new System.Windows.Forms.ToolStripButton();
-			this.upToolStripButton = new System.Windows.Forms.ToolStripButton();
+			this.downloadToolStripButton = new System.Windows.Forms.ToolStripButton();
+			this.uploadToolStripButton = new System.Windows.Forms.ToolStripButton();
 			this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
 			this.optionsToolStripButton = new System.Windows.Forms.ToolStripButton();
 			this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
@@ -628,8 +628,8 @@ namespace ProActionPCEE {
             this.toolStripSeparator4,
             this.printToolStripButton,
             this.toolStripSeparator7,
-            this.downloadloadToolStripButton,
-            this.upToolStripButton,
+            this.downloadToolStripButton,
+            this.uploadToolStripButton,
             this.toolStripSeparator8,
             this.optionsToolStripButton,
             this.toolStripSeparator9,
@@ -684,27 +684,27 @@ namespace ProActionPCEE {
 			this.toolStripSeparator7.Name = "toolStripSeparator7";
 			this.toolStripSeparator7.Size = new System.Drawing.Size(6, 25);
 			// 
-			// downloadloadToolStripButton
+			// downloadToolStripButton
 			// 
-			this.downloadloadToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.downloadloadToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("downloadloadToolStripButton.Image")));
-			this.downloadloadToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			this.downloadloadToolStripButton.Name = "downloadloadToolStripButton";
-			this.downloadloadToolStripButton.Size = new System.Drawing.Size(23, 22);
-			this.downloadloadToolStripButton.Text = "Download Tool Strip Button";
-			this.downloadloadToolStripButton.ToolTipText = "Download the PCE Configuration to the indicator";
-			this.downloadloadToolStripButton.Click += new System.EventHandler(this.downloadToolStripButton_Click);
+			this.downloadToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+			this.downloadToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("downloadToolStripButton.Image")));
+			this.downloadToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			this.downloadToolStripButton.Name = "downloadToolStripButton";
+			this.downloadToolStripButton.Size = new System.Drawing.Size(23, 22);
+			this.downloadToolStripButton.Text = "Download Tool Strip Button";
+			this.downloadToolStripButton.ToolTipText = "Download the PCE Configuration to the indicator";
+			this.downloadToolStripButton.Click += new System.EventHandler(this.downloadToolStripButton_Click);
 			// 
-			// upToolStripButton
+			// uploadToolStripButton
 			// 
-			this.upToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.upToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("upToolStripButton.Image")));
-			this.upToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			this.upToolStripButton.Name = "upToolStripButton";
-			this.upToolStripButton.Size = new System.Drawing.Size(23, 22);
-			this.upToolStripButton.Text = "Upload Tool Strip Button";
-			this.upToolStripButton.ToolTipText = "Upload the PCE Configuration from the indicator";
-			this.upToolStripButton.Click += new System.EventHandler(this.uploadToolStripButton_Click);
+			this.uploadToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+			this.uploadToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("uploadToolStripButton.Image")));
+			this.uploadToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			this.uploadToolStripButton.Name = "uploadToolStripButton";
+			this.uploadToolStripButton.Size = new System.Drawing.Size(23, 22);
+			this.uploadToolStripButton.Text = "Upload Tool Strip Button";
+			this.uploadToolStripButton.ToolTipText = "Upload the PCE Configuration from the indicator";
+			this.uploadToolStripButton.Click += new System.EventHandler(this.uploadToolStripButton_Click);
 			// 
 			// toolStripSeparator8
 			// 
@@ -1818,8 +1818,8 @@ namespace ProActionPCEE {
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
 		private System.Windows.Forms.ToolStripButton printToolStripButton;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
-		private System.Windows.Forms.ToolStripButton downloadloadToolStripButton;
-		private System.Windows.Forms.ToolStripButton upToolStripButton;
+		private System.Windows.Forms.ToolStripButton downloadToolStripButton;
+		private System.Windows.Forms.ToolStripButton uploadToolStripButton;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
 		private System.Windows.Forms.ToolStripButton optionsToolStripButton;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
