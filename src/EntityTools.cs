@@ -1015,8 +1015,8 @@ namespace ProActionPCEE
 		public static String GetSerialFile(List<StepEntity> stepList)
 		{
 			StringBuilder command = new StringBuilder();
+			Int32 stepNumber = 1;
 			Int32 offset = 1;
-			Int32 offset2 = 1;
 
 			// The object count must equal the number of CONDITION and ACTION lines that follow.
 			// Both are derived from the same four lists per step.
@@ -1029,10 +1029,10 @@ namespace ProActionPCEE
 
 			foreach (StepEntity step in stepList)
 			{
-				// offset is the 1-based step number. offset2 is passed by reference so that each
+				// stepNumber is the 1-based step number. offset is passed by reference so that each
 				// step can continue the running global entity number where the previous step
 				// stopped. Both start at 1 to match the numbering above.
-				command.Append(step.GetSerialCommand(offset++, ref offset2));
+				command.Append(step.GetSerialCommand(stepNumber++, ref offset));
 			}
 
 			return command.ToString();

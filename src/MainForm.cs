@@ -1187,35 +1187,35 @@ namespace ProActionPCEE {
 							if (condLine.Contains("=")) {
 								string[] values = condLine.Split('=');
 								string[] indexes = values[1].Split(',');
-								foreach (String sss in indexes) {
+								foreach (String position in indexes) {
 									// Int32.Parse throws on a blank or non-numeric entry, and an
 									// index past the combined list throws as well; nothing here
 									// catches either.
-									trueConditionIndex = Int32.Parse(sss) - 1;
+									trueConditionIndex = Int32.Parse(position) - 1;
 									se.ConditionList.Add(conditionAndActionEntityList[trueConditionIndex]);
 								}
 							}
 							if (trueLine.Contains("=")) {
 								string[] values = trueLine.Split('=');
 								string[] indexes = values[1].Split(',');
-								foreach (String sss in indexes) {
-									trueActionIndex = Int32.Parse(sss) - 1;
+								foreach (String position in indexes) {
+									trueActionIndex = Int32.Parse(position) - 1;
 									se.TrueActionList.Add(conditionAndActionEntityList[trueActionIndex]);
 								}
 							}
 							if (falseLine.Contains("=")) {
 								string[] values = falseLine.Split('=');
 								string[] indexes = values[1].Split(',');
-								foreach (String sss in indexes) {
-									falseActionIndex = Int32.Parse(sss) - 1;
+								foreach (String position in indexes) {
+									falseActionIndex = Int32.Parse(position) - 1;
 									se.FalseActionList.Add(conditionAndActionEntityList[falseActionIndex]);
 								}
 							}
 							if (pauseLine.Contains("=")) {
 								string[] values = pauseLine.Split('=');
 								string[] indexes = values[1].Split(',');
-								foreach (String sss in indexes) {
-									pauseActionIndex = Int32.Parse(sss) - 1;
+								foreach (String position in indexes) {
+									pauseActionIndex = Int32.Parse(position) - 1;
 									se.PauseActionList.Add(conditionAndActionEntityList[pauseActionIndex]);
 								}
 							}
