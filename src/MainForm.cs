@@ -431,8 +431,7 @@ namespace ProActionPCEE {
 			// Index -1 means no step is selected, and then there is nothing to store.
 			int index = stepListView.SelectedItems.Count == 0 ? -1 : stepListView.SelectedItems[0].Index;
 			if (index != -1) {
-				ListViewItem selectedItem = stepListView.SelectedItems.Count == 0 ? null : stepListView.SelectedItems[0];
-				stepListView_ItemSelectionChanged(this, new ListViewItemSelectionChangedEventArgs(selectedItem, index, false));
+				stepListView_ItemSelectionChanged(this, new ListViewItemSelectionChangedEventArgs(stepListView.SelectedItems[0], index, false));
 			}
 			// Must restore the selected item
 			if (this.stepListView.SelectedItems.Count == 1) {
